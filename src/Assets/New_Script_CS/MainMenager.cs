@@ -131,17 +131,17 @@ public partial class MainMenager : MonoBehaviour {
           StanowiskoC.SetActive (false);
         } else if (punktyB < punktyC && punktyB > punktyA) {
           Debug.Log ("Aaaaa");
-          if (punktyB > punktyA) {
+          if (punktyB > punktyC) {
             BeginThirdRound (true);
           } else BeginThirdRound (false);
 
           //Zmienić stanowiska tutaj
-          PersonA.transform.position = TutajDrugiPersonGameObject.transform.position;
-          StanowiskoA.transform.position = TutajDrugiGameObject.transform.position;
+          PersonC.transform.position = TutajDrugiPersonGameObject.transform.position;
+          StanowiskoC.transform.position = TutajDrugiGameObject.transform.position;
           PersonB.transform.position = TutajJedenPersonGameObject.transform.position;
           StanowiskoB.transform.position = TutajJedenGameObject.transform.position;
-          PersonC.SetActive (false);
-          StanowiskoC.SetActive (false);
+          PersonA.SetActive (false);
+          StanowiskoA.SetActive (false);
         } else {
           Instrukcja.color = Color.red;
           Debug.Log ("ASDASD");
@@ -337,6 +337,7 @@ public partial class MainMenager : MonoBehaviour {
         WiemFinal.SetActive (true);
         WpiszNazwe2.SetActive (false);
         Instrukcja2GameObject.SetActive (true);
+        Instrukcja2.text = "Wybierz numer";
 
       } else {
         Instrukcja.color = Color.red;
@@ -471,6 +472,7 @@ public partial class MainMenager : MonoBehaviour {
 
   public void NumerPierwszy () {
     StopCoroutine ("Czasomierz");
+    Odliczanie2.text = "20";
     Wiem2B.enabled = true;
 
     button1 = true;

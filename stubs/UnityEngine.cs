@@ -172,14 +172,15 @@ namespace UnityEngine
     public static class Engine
     {
         internal static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
-        internal static double now;
+        static int frame;
+        internal static double now => frame / 50.0;
         public static readonly List<string> log = new List<string>();
         public static int? sceneRequested;
         public static bool quitRequested;
 
         public static void Frame()
         {
-            now += Time.deltaTime;
+            frame++;
             foreach (MonoBehaviour behaviour in behaviours.Where(b => !b.started).ToArray())
             {
                 behaviour.started = true;

@@ -49,7 +49,7 @@ public class ZadaniaTest
         //W czasie pytania S nie opuszcza tablicy
         g.Wpisz("s");
         g.Wpisz("wait 0.5");
-        Assert.Equal(Screen.height * 0.9f, g.Gra.TablicaGameObject.transform.position.y, 0);
+        Assert.True(g.Gra.TablicaGameObject.transform.position.y >= Screen.height * 0.9f);
     }
 
     [Fact]

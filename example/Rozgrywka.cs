@@ -101,7 +101,7 @@ public class Rozgrywka
         return obiekt.AddComponent<Text>();
     }
 
-    bool TablicaNaDole => Gra.TablicaGameObject.transform.position.y <= Screen.height * 0.6f;
+    public bool TablicaNaDole => Gra.TablicaGameObject.transform.position.y <= Screen.height * 0.6f;
 
     static bool Klikalny(GameObject obiekt)
     {

@@ -82,7 +82,7 @@ public class Gracz
         {
             if (TablicaUGory)
                 Wpisz("s");
-            return Gra.WszystkoWTablicy.activeSelf && Gra.TablicaGameObject.transform.position.y <= Screen.height * 0.6f;
+            return Gra.WszystkoWTablicy.activeSelf && Rozgrywka.TablicaNaDole;
         });
     }
 

@@ -137,6 +137,13 @@ namespace UnityEngine
             coroutines.RemoveAll(c => c.stopped);
         }
 
+        //Zatrzymuje tę jedną korutynę
+        public void StopCoroutine(Coroutine routine)
+        {
+            routine.stopped = true;
+            coroutines.Remove(routine);
+        }
+
         Coroutine Run(Coroutine coroutine)
         {
             coroutines.Add(coroutine);

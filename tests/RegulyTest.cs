@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -64,6 +66,27 @@ public class RegulyTest
         h.Wpisz("wiem");
         h.Wpisz("wait 21");
         Assert.Equal(20, h.Czas("Instrukcja.text: \"Koniec czasu\"", od) - h.Czas("dźwięk: stop", od), 1);
+    }
+
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void BotOdpowiadaRazNaPytanie_ZleOdpowiedziNieZatrzymujaRundyDrugiej(bool dwaGracze)
+    {
+        Gracz g = new Gracz(13, dwaGracze);
+        g.Graj(() => g.Gra.WinGame.activeSelf || g.Runda == 3, () => "zle", dwaGracze ? "wiem A" : "wiem");
+
+        //Pytanie zaczyna się od wybranego dysku; każde stanowisko odpowiada w nim najwyżej raz
+        int pytanie = 0;
+        List<string> odpowiedzi = new List<string>();
+        foreach (string linia in g.Ekran)
+        {
+            if (linia.EndsWith(".sprite: dyskietka"))
+                pytanie++;
+            else if (linia.Contains(" Stanowisko") && linia.EndsWith(".sprite: goodAnserw"))
+                odpowiedzi.Add(pytanie + linia.Split(' ')[1]);
+        }
+        Assert.Equal(odpowiedzi.Distinct().Count(), odpowiedzi.Count);
     }
 
     [Theory]

@@ -540,7 +540,8 @@ public partial class MainMenager : MonoBehaviour {
                 whichCzasomierz = 2;
             }
             Debug.Log("Acybenia");
-            StopCoroutine("FirstRoundBot");
+            if (BotKorutyna != null)
+                StopCoroutine(BotKorutyna);
             StopCoroutine("TimeAfterBot");
             StartCoroutine(Czasomierz(20, whichCzasomierz));
             StartCoroutine("ButtonEnabled");
@@ -717,7 +718,8 @@ public partial class MainMenager : MonoBehaviour {
         {
 
             Debug.Log("Acybenia");
-            StopCoroutine("FirstRoundBot");
+            if (BotKorutyna != null)
+                StopCoroutine(BotKorutyna);
             StopCoroutine("TimeAfterBot");
             StartCoroutine(Czasomierz(20, 9));
             StartCoroutine("ButtonEnabled");

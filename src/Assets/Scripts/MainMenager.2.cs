@@ -277,23 +277,23 @@ public partial class MainMenager : MonoBehaviour {
         {
             if (!botBBan && !botABan && BotOdpowiada == false)
             {
-                StartCoroutine(FirstRoundBot(Random.Range(0, 2), Random.Range(5, 10)));
+                BotKorutyna = StartCoroutine(FirstRoundBot(Random.Range(0, 2), Random.Range(5, 10)));
                 Debug.Log("wszyscy");
             }
             else if (!botBBan && botABan && BotOdpowiada == false)
             {
-                StartCoroutine(FirstRoundBot(1, Random.Range(5, 10)));
+                BotKorutyna = StartCoroutine(FirstRoundBot(1, Random.Range(5, 10)));
                 Debug.Log("B");
             }
             else if (!botABan && botBBan && BotOdpowiada == false)
             {
-                StartCoroutine(FirstRoundBot(0, Random.Range(5, 10)));
+                BotKorutyna = StartCoroutine(FirstRoundBot(0, Random.Range(5, 10)));
                 Debug.Log("A");
             }
         }
         else if (dwaGracze && !botC1Ban)
         {
-            StartCoroutine(FirstRoundBot(2, Random.Range(5, 10)));
+            BotKorutyna = StartCoroutine(FirstRoundBot(2, Random.Range(5, 10)));
             Debug.Log("IIbot");
         }
         else

@@ -411,6 +411,8 @@ public partial class MainMenager : MonoBehaviour
     bool clickedButton;
     //Mówi czy bot odpowiadał
     bool BotOdpowiada;
+    //Bot, który ostatnio zaczął odpowiadać
+    Coroutine BotKorutyna;
     //Zmienna informująca o aktualnym czasie stanowiska
     private bool koniecCzasu;
     //Zmienna informująca o tym czy gracz A odpowiedział

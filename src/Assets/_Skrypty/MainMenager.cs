@@ -12,7 +12,8 @@ public partial class MainMenager : MonoBehaviour
         {
             BotOdpowiada = false;
             letDo = false;
-            StopCoroutine(nameof(FirstRoundBot));
+            if (BotKorutyna != null)
+                StopCoroutine(BotKorutyna);
 
             if (dwaGracze == false)
                 StopCoroutine(nameof(PlayerAnswerTime));
@@ -242,7 +243,8 @@ public partial class MainMenager : MonoBehaviour
             BotOdpowiada = false;
             letDo = false;
             StopCoroutine(nameof(Czasomierz));
-            StopCoroutine(nameof(FirstRoundBot));
+            if (BotKorutyna != null)
+                StopCoroutine(BotKorutyna);
 
             if (dwaGracze == false)
                 StopCoroutine(nameof(PlayerAnswerTime));

@@ -33,7 +33,8 @@ public partial class MainMenager : MonoBehaviour
                
                 StopCoroutine("TimeAfterBot");
                 StopCoroutine("MoneyForTime");
-                StopCoroutine("FirstRoundBot");
+                if (BotKorutyna != null)
+                    StopCoroutine(BotKorutyna);
                 StopCoroutine("Czasomierz");
                 StopCoroutine("CzasomierzE");
                 OdliczanieE1.text = "";
@@ -333,7 +334,8 @@ public partial class MainMenager : MonoBehaviour
 
                         StopCoroutine("TimeAfterBot");
                         StopCoroutine("MoneyForTime");
-                        StopCoroutine("FirstRoundBot");
+                        if (BotKorutyna != null)
+                            StopCoroutine(BotKorutyna);
                         StopCoroutine("Czasomierz");
                         StopCoroutine("CzasomierzE");
 
@@ -457,7 +459,8 @@ public partial class MainMenager : MonoBehaviour
                         }
                         StopCoroutine("TimeAfterBot");
                         StopCoroutine("MoneyForTime");
-                        StopCoroutine("FirstRoundBot");
+                        if (BotKorutyna != null)
+                            StopCoroutine(BotKorutyna);
                         StopCoroutine("Czasomierz");
                         StopCoroutine("CzasomierzE");
                         OdliczanieE1.text = "";
@@ -550,7 +553,8 @@ public partial class MainMenager : MonoBehaviour
                     }
                     StopCoroutine("TimeAfterBot");
                     StopCoroutine("MoneyForTime");
-                    StopCoroutine("FirstRoundBot");
+                    if (BotKorutyna != null)
+                        StopCoroutine(BotKorutyna);
                     StopCoroutine("Czasomierz");
                     StopCoroutine("CzasomierzE");
                     OdliczanieE1.text = "";

@@ -109,6 +109,26 @@ public class RegulyTest
     }
 
     [Fact]
+    public void DwochGraczy_BotProwadziARemisAiC_PojedynekAZBotem_PunktyRundyTrzeciejWPieniadzach()
+    {
+        Gracz g = new Gracz(24, true);
+        g.Graj(() => g.Runda == 2 && g.Pole<int>("partOfRound") == 2, null, "wiem A");
+        g.Ustaw("punktyA", 300);
+        g.Ustaw("punktyB", 5000);
+        g.Ustaw("punktyC", 300);
+        g.Graj(() => g.Runda == 3, () => "zle", "wiem A");
+        g.CzekajNa(() => !g.Gra.PersonA.activeSelf || !g.Gra.PersonC.activeSelf, 10);
+
+        Assert.False(g.Gra.PersonC.activeSelf);
+        Assert.True(g.Gra.PersonA.activeSelf && g.Gra.PersonB.activeSelf);
+        Assert.Equal("Wybierz piosenkę dla przeciwnika", g.Gra.Instrukcja.text);
+
+        //Wygrany pojedynek, zła odpowiedź w finale: 300 + 600 za rundę trzecią
+        g.Graj(() => g.Gra.WinGame.activeSelf, () => g.Runda == 3 ? g.Tytul : "zle");
+        Assert.Equal("900 zl", g.Gra.IlePieniendzyNaKoniec.text);
+    }
+
+    [Fact]
     public void RundaTrzecia_10SekundSluchania_PotemOdpowiedzLubBot()
     {
         Gracz g = new Gracz(25);

@@ -114,14 +114,14 @@ public partial class MainMenager : MonoBehaviour
                     }
                     else if (rundaTrzeciaDouble)
                     {
-                        if (punktyA > punktyC)
+                        if (punktyA > punktyC || punktyA == punktyC)
                         {
-                            sumaPieniendzy = punktyA + finalCoins + punktyPlayerA1RundaTrzecia;
+                            sumaPieniendzy = punktyA + finalCoins + punktyPlayerRundaTrzecia;
 
                         }
                         else if (punktyC > punktyA)
                         {
-                            sumaPieniendzy = punktyC + finalCoins + punktyPlayerB1RundaTrzecia;
+                            sumaPieniendzy = punktyC + finalCoins + punktyPlayerRundaTrzecia;
                         }
                     }
                 }
@@ -399,14 +399,14 @@ public partial class MainMenager : MonoBehaviour
                         }
                         else if (rundaTrzeciaDouble)
                         {
-                            if (punktyA > punktyC)
+                            if (punktyA > punktyC || punktyA == punktyC)
                             {
-                                sumaPieniendzy = punktyA + finalCoins + punktyPlayerA1RundaTrzecia;
+                                sumaPieniendzy = punktyA + finalCoins + punktyPlayerRundaTrzecia;
 
                             }
                             else if (punktyC > punktyA)
                             {
-                                sumaPieniendzy = punktyC + finalCoins + punktyPlayerB1RundaTrzecia;
+                                sumaPieniendzy = punktyC + finalCoins + punktyPlayerRundaTrzecia;
                             }
                         }
                     }

@@ -165,10 +165,10 @@ public partial class MainMenager : MonoBehaviour {
             if (rundaTrzeciaDouble == false) {
               sumaPieniendzy = punktyB + finalCoins + punktyPlayerRundaTrzecia;
             } else if (rundaTrzeciaDouble == true) {
-              if (punktyA > punktyC) {
-                sumaPieniendzy = punktyA + finalCoins + punktyPlayerA1RundaTrzecia;
+              if (punktyA > punktyC || punktyA == punktyC) {
+                sumaPieniendzy = punktyA + finalCoins + punktyPlayerRundaTrzecia;
               } else if (punktyC > punktyA) {
-                sumaPieniendzy = punktyC + finalCoins + punktyPlayerB1RundaTrzecia;
+                sumaPieniendzy = punktyC + finalCoins + punktyPlayerRundaTrzecia;
               }
             }
           } else if (dwaGracze == true) {
@@ -222,7 +222,7 @@ public partial class MainMenager : MonoBehaviour {
           StanowiskoA.transform.position = TutajJedenGameObject.transform.position;
           PersonB.SetActive (false);
           StanowiskoB.SetActive (false);
-        } else if (punktyA > punktyB && (punktyB > punktyC || punktyB == punktyC)) {
+        } else if ((punktyA > punktyC || punktyA == punktyC) && (punktyB > punktyC || punktyB == punktyC)) {
 
           rundaTrzeciaDouble = true;
           dwaGracze = false;
@@ -363,10 +363,10 @@ public partial class MainMenager : MonoBehaviour {
           if (rundaTrzeciaDouble == false) {
             sumaPieniendzy = punktyB + finalCoins + punktyPlayerRundaTrzecia;
           } else if (rundaTrzeciaDouble == true) {
-            if (punktyA > punktyC) {
-              sumaPieniendzy = punktyA + finalCoins + punktyPlayerA1RundaTrzecia;
+            if (punktyA > punktyC || punktyA == punktyC) {
+              sumaPieniendzy = punktyA + finalCoins + punktyPlayerRundaTrzecia;
             } else if (punktyC > punktyA) {
-              sumaPieniendzy = punktyC + finalCoins + punktyPlayerB1RundaTrzecia;
+              sumaPieniendzy = punktyC + finalCoins + punktyPlayerRundaTrzecia;
             }
           }
         } else if (dwaGracze == true) {

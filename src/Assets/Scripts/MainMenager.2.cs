@@ -138,7 +138,7 @@ public partial class MainMenager : MonoBehaviour {
                 botCzasMoney = true;
                 AudioSource.Stop();
                 WiemB.enabled = false;
-                Wiem2B.enabled = true;
+                Wiem2B.enabled = false;
                 WiemA.enabled = false;
                 WiemB.enabled = false;
                 WiemC.enabled = false;

@@ -297,7 +297,7 @@ public partial class MainMenager : MonoBehaviour
                         StanowiskoGreenA.sprite = normalAnserw;
                         LedGreenA.sprite = normalAnserwLed;
                     }
-                    else if (gracz == 2)
+                    else if (gracz == 3)
                     {
                         StanowiskoGreenC.sprite = normalAnserw;
                         LedGreenC.sprite = normalAnserwLed;
@@ -567,13 +567,13 @@ public partial class MainMenager : MonoBehaviour
             }
             else if (rundaTrzeciaDouble == true)
             {
-                if (punktyA > punktyC)
+                if (punktyA > punktyC || punktyA == punktyC)
                 {
-                    sumaPieniendzy = punktyA + finalCoins + punktyPlayerA1RundaTrzecia;
+                    sumaPieniendzy = punktyA + finalCoins + punktyPlayerRundaTrzecia;
                 }
                 else if (punktyC > punktyA)
                 {
-                    sumaPieniendzy = punktyC + finalCoins + punktyPlayerB1RundaTrzecia;
+                    sumaPieniendzy = punktyC + finalCoins + punktyPlayerRundaTrzecia;
                 }
 
             }
@@ -645,13 +645,13 @@ public partial class MainMenager : MonoBehaviour
             }
             else if (rundaTrzeciaDouble == true)
             {
-                if (punktyA > punktyC)
+                if (punktyA > punktyC || punktyA == punktyC)
                 {
-                    sumaPieniendzy = punktyA + finalCoins + punktyPlayerA1RundaTrzecia + 10000;
+                    sumaPieniendzy = punktyA + finalCoins + punktyPlayerRundaTrzecia + 10000;
                 }
                 else if (punktyC > punktyA)
                 {
-                    sumaPieniendzy = punktyC + finalCoins + punktyPlayerB1RundaTrzecia + 10000;
+                    sumaPieniendzy = punktyC + finalCoins + punktyPlayerRundaTrzecia + 10000;
                 }
 
             }

@@ -392,13 +392,13 @@ public partial class MainMenager : MonoBehaviour
                             }
                             else if (rundaTrzeciaDouble == true)
                             {
-                                if (punktyA > punktyC)
+                                if (punktyA > punktyC || punktyA == punktyC)
                                 {
-                                    sumaPieniendzy = punktyA + finalCoins + punktyPlayerA1RundaTrzecia;
+                                    sumaPieniendzy = punktyA + finalCoins + punktyPlayerRundaTrzecia;
                                 }
                                 if (punktyC > punktyA)
                                 {
-                                    sumaPieniendzy = punktyC + finalCoins + punktyPlayerB1RundaTrzecia;
+                                    sumaPieniendzy = punktyC + finalCoins + punktyPlayerRundaTrzecia;
                                 }
 
                             }

@@ -913,15 +913,15 @@ public partial class MainMenager : MonoBehaviour {
 
     void BotTrzeciaRundaOdpowiada()
     {
-        int a = Random.Range(0, 100);
+        int szanse = Random.Range(0, 100);
         playerFirst = true;
-        if(a > 30)
+        if(szanse > 30)
         {
             AudioSource.PlayOneShot(Reakcja[0]);
             punktyBotRundaTrzecia += 200;
             StartCoroutine(CheckPoints(true));
         }
-        else if(a <= 30)
+        else if(szanse <= 30)
         {
             AudioSource.PlayOneShot(Reakcja[1]);
             punktyPlayerRundaTrzecia += 200;

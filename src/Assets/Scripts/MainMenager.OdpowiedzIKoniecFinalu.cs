@@ -160,7 +160,7 @@ public partial class MainMenager : MonoBehaviour
                     }
                     else
                     {
-                        StartCoroutine(nameof(NextQuestionRounFour));
+                        StartCoroutine(nameof(NextQuestionRoundFour));
                     }
                 }
             }
@@ -397,7 +397,7 @@ public partial class MainMenager : MonoBehaviour
                     }
                     else
                     {
-                        StartCoroutine(nameof(NextQuestionRounFour));
+                        StartCoroutine(nameof(NextQuestionRoundFour));
                     }
                 }
             }
@@ -681,7 +681,7 @@ public partial class MainMenager : MonoBehaviour
         Bok.SetActive(false);
     }
 
-    IEnumerator NextQuestionRounFour()
+    IEnumerator NextQuestionRoundFour()
     {
         WpiszNazwe2.SetActive(false);
         Instrukcja2GameObject.SetActive(true);
@@ -691,7 +691,7 @@ public partial class MainMenager : MonoBehaviour
         Instrukcja2.color = Color.white;
         Instrukcja2.text = "Wybierz numer";
         WpisywanieDoPola2.text = string.Empty;
-        LetClickNymberFinal();
+        LetClickNumberFinal();
     }
 
 }

@@ -746,13 +746,13 @@ public partial class MainMenager : MonoBehaviour
     bool CheckCountOfBadLetters()
     {
         badLetter = 0;
-        string a = odpowiedzDoSprawdzenia.ToUpper();
-        string b = odpowiedzPoprawna.ToUpper();
-        for (int tt = 0; tt < b.Length; tt++)
+        string odpowiedz = odpowiedzDoSprawdzenia.ToUpper();
+        string poprawna = odpowiedzPoprawna.ToUpper();
+        for (int i = 0; i < poprawna.Length; i++)
         {
-            if (a.Length >= b.Length)
+            if (odpowiedz.Length >= poprawna.Length)
             {
-                if (b[tt] == a[tt])
+                if (poprawna[i] == odpowiedz[i])
                 {
                     Debug.Log("good");
                 }

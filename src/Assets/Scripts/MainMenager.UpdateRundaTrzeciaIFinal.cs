@@ -253,7 +253,7 @@ public partial class MainMenager : MonoBehaviour
     public void NextFinalRound()
     {
         StopCoroutine("OdliczanieFinalRound");
-        LetClickNymberFinal();
+        LetClickNumberFinal();
         Instrukcja2.text = "Wybierz numer";
         AudioSource.Stop();
         if (numer1Image.color == Color.green)

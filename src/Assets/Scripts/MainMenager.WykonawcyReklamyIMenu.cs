@@ -5,7 +5,7 @@ using System;
 using GoogleMobileAds.Api;
 public partial class MainMenager : MonoBehaviour
 {
-    private void FirstRounRandom(){
+    private void SecondRoundRandom(){
         nextRound = true;
         #region first
         random1 = UnityEngine.Random.Range(0, 20);
@@ -154,7 +154,7 @@ public partial class MainMenager : MonoBehaviour
         else if(random6==20) Wykonawcy[5].text ="Wiz Khalifa";
         #endregion
     }
-    private void SecondRoundRandom(){
+    private void FirstRoundRandom(){
         nextRound = true;
         #region first
         random1 = UnityEngine.Random.Range(0, 20);

@@ -79,9 +79,9 @@ public partial class MainMenager : MonoBehaviour {
 
     //Randomy
     if (runda == 1) {
-      SecondRoundRandom ();
+      FirstRoundRandom ();
     } else if (runda == 2) {
-      FirstRounRandom ();
+      SecondRoundRandom ();
     } else if (runda == 3) {
       if (dwaGracze == false) {
         ShowPkt3 = true;
@@ -274,7 +274,7 @@ public partial class MainMenager : MonoBehaviour {
         Reflektor.SetActive (false);
         TablicaGameObject.SetActive (false);
 
-        PersonFinalImage.sprite = PresonAImage.sprite;
+        PersonFinalImage.sprite = PersonAImage.sprite;
         StanowiskoFinal.SetActive (true);
         PresonFinal.SetActive (true);
         Tyl.SetActive (false);
@@ -297,7 +297,7 @@ public partial class MainMenager : MonoBehaviour {
         Reflektor.SetActive (false);
         TablicaGameObject.SetActive (false);
 
-        PersonFinalImage.sprite = PresonCImage.sprite;
+        PersonFinalImage.sprite = PersonCImage.sprite;
         StanowiskoFinal.SetActive (true);
         PresonFinal.SetActive (true);
         Tyl.SetActive (false);
@@ -321,12 +321,12 @@ public partial class MainMenager : MonoBehaviour {
         TablicaGameObject.SetActive (false);
 
         if (rundaTrzeciaDouble == false) {
-          PersonFinalImage.sprite = PresonBImage.sprite;
+          PersonFinalImage.sprite = PersonBImage.sprite;
         } else if (rundaTrzeciaDouble == true) {
           if (punktyA > punktyC) {
-            PersonFinalImage.sprite = PresonAImage.sprite;
+            PersonFinalImage.sprite = PersonAImage.sprite;
           } else if (punktyA < punktyC) {
-            PersonFinalImage.sprite = PresonCImage.sprite;
+            PersonFinalImage.sprite = PersonCImage.sprite;
           }
         }
 
@@ -620,7 +620,7 @@ public partial class MainMenager : MonoBehaviour {
     FourthRoundRandom (losowanie7);
   }
 
-  void LetClickNymberFinal () {
+  void LetClickNumberFinal () {
     if (numer1Image.color != Color.red) {
       numer1Button.enabled = true;
       numer1Image.color = Color.white;

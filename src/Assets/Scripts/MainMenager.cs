@@ -45,11 +45,11 @@ public partial class MainMenager : MonoBehaviour
     //obrazy GameObjectu PresonFinal
     private Image PersonFinalImage;
     //obrazy GameObjectu PersonB
-    private Image PresonBImage;
+    private Image PersonBImage;
     //obrazy GameObjectu PersonA
-    private Image PresonAImage;
+    private Image PersonAImage;
     //obrazy GameObjectu PersonC
-    private Image PresonCImage;
+    private Image PersonCImage;
     //obrazy GameObjectu Numer1
     private Image numer1Image;
     //obrazy GameObjectu Numer2
@@ -567,9 +567,9 @@ public partial class MainMenager : MonoBehaviour
         WiemButtonImage = WiemButtonGameObject.gameObject.GetComponent<Image>();
         Wiem2ButtonImage = Wiem2ButtonGameObject.gameObject.GetComponent<Image>();
         PersonFinalImage = PresonFinal.gameObject.GetComponent<Image>();
-        PresonBImage = PersonB.gameObject.GetComponent<Image>();
-        PresonAImage = PersonA.gameObject.GetComponent<Image>();
-        PresonCImage = PersonC.gameObject.GetComponent<Image>();
+        PersonBImage = PersonB.gameObject.GetComponent<Image>();
+        PersonAImage = PersonA.gameObject.GetComponent<Image>();
+        PersonCImage = PersonC.gameObject.GetComponent<Image>();
         numer1Image = numer1.gameObject.GetComponent<Image>();
         numer4Image = numer4.gameObject.GetComponent<Image>();
         numer6Image = numer6.gameObject.GetComponent<Image>();

@@ -827,7 +827,7 @@ public partial class MainMenager : MonoBehaviour
         }
         else if (runda == 4)
         {
-            Odliczanie2.text = ("0");
+            Odliczanie2.text = "0";
             finalCoins += 250;
             FinalPoints.text = finalCoins.ToString();
         }

@@ -326,9 +326,7 @@ public partial class MainMenager : MonoBehaviour
         SceneManager.LoadScene(1);
     }
     private void RequestInterstitialAds(){  
-      string adUnitId;
-      string Id1 = "ca-app-pub-0000000000000000/0000000001";
-     adUnitId = Id1;
+        string adUnitId = "ca-app-pub-0000000000000000/0000000001";
         this.interstitial = new InterstitialAd(adUnitId);
         AdRequest request = new AdRequest.Builder().Build();
         
@@ -345,9 +343,7 @@ public partial class MainMenager : MonoBehaviour
         
     }
     private void RequestInterstitialAds2(){   
-      string adUnitId;
-      string Id2 = "ca-app-pub-0000000000000000/0000000002";
-     adUnitId = Id2;
+        string adUnitId = "ca-app-pub-0000000000000000/0000000002";
         this.interstitial2 = new InterstitialAd(adUnitId);
         AdRequest request = new AdRequest.Builder().Build();
         
@@ -364,12 +360,10 @@ public partial class MainMenager : MonoBehaviour
       
     }
     private void RequestInterstitialAds3(){  
-      string adUnitId;
-      string Id3 = "ca-app-pub-0000000000000000/0000000003";
-     adUnitId = Id3;
+        string adUnitId = "ca-app-pub-0000000000000000/0000000003";
         this.interstitial3 = new InterstitialAd(adUnitId);
         AdRequest request = new AdRequest.Builder().Build();    
-        this.interstitial3.OnAdClosed += Interstitial_OnAdClosed2;
+        this.interstitial3.OnAdClosed += Interstitial_OnAdClosed3;
         this.interstitial3.LoadAd(request);
     }
     public void showInterstitialAd3(){

@@ -13,6 +13,7 @@ public class RegulyTest
     [InlineData("Hxxxo", false)]
     [InlineData("Hell", false)]
     [InlineData("hELLO", true)]
+    [InlineData("Hello world", false)]
     public void DwieZleLiteryPrzechodza_TrzyIKrotszaNie_WielkoscLiterBezZnaczenia(string odpowiedz, bool dobra)
     {
         MainMenager gra = new MainMenager();
@@ -66,6 +67,18 @@ public class RegulyTest
         h.Wpisz("wiem");
         h.Wpisz("wait 21");
         Assert.Equal(20, h.Czas("Instrukcja.text: \"Koniec czasu\"", od) - h.Czas("dźwięk: stop", od), 1);
+
+        //Obaj przeciwnicy zablokowani: 10 s na Wiem, a po Wiem to odliczanie staje
+        Gracz k = new Gracz(22);
+        k.Opusc();
+        k.Ustaw("botABan", true);
+        k.Ustaw("botBBan", true);
+        k.Wpisz("disc 1");
+        k.Wpisz("wait 1.5");
+        Assert.Equal("9", k.Gra.OdliczanieE1.text);
+        k.Wpisz("wiem");
+        k.Wpisz("wait 3");
+        Assert.Equal("", k.Gra.OdliczanieE1.text);
     }
 
     [Theory]
@@ -126,6 +139,32 @@ public class RegulyTest
         //Wygrany pojedynek, zła odpowiedź w finale: 300 + 600 za rundę trzecią
         g.Graj(() => g.Gra.WinGame.activeSelf, () => g.Runda == 3 ? g.Tytul : "zle");
         Assert.Equal("900 zl", g.Gra.IlePieniendzyNaKoniec.text);
+    }
+
+    [Fact]
+    public void DwochGraczy_RemisAiCPrzedBotem_PieniadzeGraczaA()
+    {
+        Gracz g = new Gracz(24, true);
+        g.Graj(() => g.Runda == 2 && g.Pole<int>("partOfRound") == 2, null, "wiem A");
+        g.Ustaw("punktyA", 5000);
+        g.Ustaw("punktyB", 10);
+        g.Ustaw("punktyC", 5000);
+        g.Graj(() => g.Gra.WinGame.activeSelf, () => "zle", "wiem A");
+
+        Assert.Equal(5000 + g.Pole<int>("punktyPlayerA1RundaTrzecia") + " zl", g.Gra.IlePieniendzyNaKoniec.text);
+    }
+
+    [Theory]
+    [InlineData(1, 7, "Shake it off")]
+    [InlineData(3, 2, "Photograph")]
+    public void SzostyDysk_TytulPiosenki(int runda, int los, string tytul)
+    {
+        Gracz g = new Gracz(28);
+        g.Ustaw("numerRundy", runda);
+        g.Ustaw("random6", los);
+        g.Gra.SixthCategoryClicked();
+
+        Assert.Equal(tytul, g.Tytul);
     }
 
     [Fact]

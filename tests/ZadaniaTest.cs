@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -16,6 +17,9 @@ public class ZadaniaTest
         Assert.True(g.Widac("NumerRundyGameObject.sprite: firstRound"));
         Assert.True(g.Widac("PunktyA.text: \"0\"") && g.Widac("PunktyB.text: \"0\"") && g.Widac("PunktyC.text: \"0\""));
         Assert.All(g.Gra.Wykonawcy, w => Assert.NotEqual("", w.text));
+        //Ostatni z 21 wykonawców dysku też wypada
+        MethodInfo losuj = typeof(MainMenager).GetMethod("FirstRoundRandom", BindingFlags.Instance | BindingFlags.NonPublic);
+        Assert.Contains("Budka Suflera", Enumerable.Range(0, 200).Select(n => { losuj.Invoke(g.Gra, null); return g.Gra.Wykonawcy[0].text; }));
         Assert.True(g.Gra.WiemBGameObject.activeSelf);
         Assert.False(g.Gra.WiemAGameObject.activeSelf || g.Gra.WiemCGameObject.activeSelf);
     }

@@ -802,7 +802,7 @@ public partial class MainMenager : MonoBehaviour {
             else if (random2 == 4)
             {
                 numerPiosenki = 25;
-                odpowiedzPoprawna = "Gzie ten, który powie mi";
+                odpowiedzPoprawna = "Gdzie ten, który powie mi";
             }
             else if (random2 == 5)
             {

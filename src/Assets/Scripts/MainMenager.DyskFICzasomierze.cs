@@ -58,7 +58,7 @@ public partial class MainMenager : MonoBehaviour {
             if (random6 == 7)
             {
                 numerPiosenki = 241;
-                odpowiedzPoprawna = "Shate it off";
+                odpowiedzPoprawna = "Shake it off";
             }
             if (random6 == 8)
             {
@@ -301,7 +301,7 @@ public partial class MainMenager : MonoBehaviour {
             if (random6 == 2)
             {
                 numerPiosenki = 305;
-                odpowiedzPoprawna = "Phtograph";
+                odpowiedzPoprawna = "Photograph";
             }
             if (random6 == 3)
             {
@@ -689,7 +689,7 @@ public partial class MainMenager : MonoBehaviour {
             }
             else if (dwaGracze == true)
             {
-                if(punktyA > punktyC)
+                if(punktyA > punktyC || punktyA == punktyC)
                 {
                     sumaPieniendzy = punktyA + finalCoins + punktyPlayerA1RundaTrzecia;
                 }
@@ -822,7 +822,7 @@ public partial class MainMenager : MonoBehaviour {
             }
             else if(dwaGracze == true)
             {
-                if (punktyA > punktyC)
+                if (punktyA > punktyC || punktyA == punktyC)
                 {
                     sumaPieniendzy = punktyA + finalCoins + punktyPlayerA1RundaTrzecia;
                 }

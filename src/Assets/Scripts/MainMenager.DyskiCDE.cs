@@ -410,7 +410,7 @@ public partial class MainMenager : MonoBehaviour {
             else if (random4 == 8)
             {
                 numerPiosenki = 200;
-                odpowiedzPoprawna = "10 w skali Beuforta";
+                odpowiedzPoprawna = "10 w skali Beauforta";
             }
             else if (random4 == 9)
             {

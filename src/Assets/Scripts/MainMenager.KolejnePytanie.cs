@@ -405,7 +405,7 @@ public partial class MainMenager : MonoBehaviour
                         }
                         else if (dwaGracze == true)
                         {
-                            if (punktyA > punktyC)
+                            if (punktyA > punktyC || punktyA == punktyC)
                             {
                                 sumaPieniendzy = punktyA + finalCoins + punktyPlayerA1RundaTrzecia;
                             }

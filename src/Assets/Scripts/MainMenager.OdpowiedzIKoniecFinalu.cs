@@ -582,7 +582,7 @@ public partial class MainMenager : MonoBehaviour
         }
         else if (dwaGracze == true)
         {
-            if (punktyA > punktyC)
+            if (punktyA > punktyC || punktyA == punktyC)
             {
                 sumaPieniendzy = punktyA + finalCoins + punktyPlayerA1RundaTrzecia;
             }
@@ -660,7 +660,7 @@ public partial class MainMenager : MonoBehaviour
         }
         else if (dwaGracze == true)
         {
-            if (punktyA > punktyC)
+            if (punktyA > punktyC || punktyA == punktyC)
             {
                 sumaPieniendzy = punktyA + finalCoins + punktyPlayerA1RundaTrzecia + 10000;
             }

@@ -127,7 +127,7 @@ public partial class MainMenager : MonoBehaviour
                 }
                 else if (dwaGracze)
                 {
-                    if (punktyA > punktyC)
+                    if (punktyA > punktyC || punktyA == punktyC)
                     {
                         sumaPieniendzy = punktyA + finalCoins + punktyPlayerA1RundaTrzecia;
 
@@ -412,7 +412,7 @@ public partial class MainMenager : MonoBehaviour
                     }
                     else if (dwaGracze)
                     {
-                        if (punktyA > punktyC)
+                        if (punktyA > punktyC || punktyA == punktyC)
                         {
                             sumaPieniendzy = punktyA + finalCoins + punktyPlayerA1RundaTrzecia;
 
@@ -571,7 +571,7 @@ public partial class MainMenager : MonoBehaviour
         {
             StopCoroutine("PlayerAnswerTimeDouble");
         }
-        StartCoroutine(CzasomierzE(10));
+        StartCoroutine("CzasomierzE", 10);
         yield return new WaitForSeconds(10f);
         StopCoroutine("MoneyForTime");
         koniecCzasu = true;
@@ -765,6 +765,11 @@ public partial class MainMenager : MonoBehaviour
             {
                 badLetter++;
             }
+        }
+        //Litery ponad tytuł też są złe
+        if (odpowiedz.Length > poprawna.Length)
+        {
+            badLetter += odpowiedz.Length - poprawna.Length;
         }
         if (badLetter <= 2)
         {

@@ -8,7 +8,7 @@ public partial class MainMenager : MonoBehaviour
     private void SecondRoundRandom(){
         nextRound = true;
         #region first
-        random1 = UnityEngine.Random.Range(0, 20);
+        random1 = UnityEngine.Random.Range(0, 21);
         if(random1==0) Wykonawcy[0].text = "2 plus 1";
         else if(random1==1) Wykonawcy[0].text ="Adele";
         else if(random1==2)  Wykonawcy[0].text ="Adele";
@@ -32,7 +32,7 @@ public partial class MainMenager : MonoBehaviour
         else if(random1==20)  Wykonawcy[0].text ="Bracia";
         #endregion
         #region second
-        random2 = UnityEngine.Random.Range(0, 20);
+        random2 = UnityEngine.Random.Range(0, 21);
         if(random2==0) Wykonawcy[1].text ="Bracia";
         else if(random2==1) Wykonawcy[1].text ="Bracia";
         else if(random2==2) Wykonawcy[1].text ="Bracia";
@@ -56,7 +56,7 @@ public partial class MainMenager : MonoBehaviour
         else if(random2==20) Wykonawcy[1].text ="Ed Sheeran";
         #endregion
         #region third
-        random3 = UnityEngine.Random.Range(0, 20);
+        random3 = UnityEngine.Random.Range(0, 21);
         if(random3==0) Wykonawcy[2].text ="Ed Sheeran";
         else if(random3==1) Wykonawcy[2].text ="Ed Sheeran";
         else if(random3==2) Wykonawcy[2].text ="Elektryczne Gitary";
@@ -81,7 +81,7 @@ public partial class MainMenager : MonoBehaviour
 
         #endregion
         #region fourth
-        random4 = UnityEngine.Random.Range(0, 20);
+        random4 = UnityEngine.Random.Range(0, 21);
         if(random4==0) Wykonawcy[3].text ="Selena Gomez";
         else if(random4==1) Wykonawcy[3].text ="Imagine Dragons";
         else if(random4==2) Wykonawcy[3].text ="IRA";
@@ -105,7 +105,7 @@ public partial class MainMenager : MonoBehaviour
         else if(random4==20) Wykonawcy[3].text ="Lady Pank";
         #endregion
         #region fifth
-        random5 = UnityEngine.Random.Range(0, 20);
+        random5 = UnityEngine.Random.Range(0, 21);
         if(random5==0) Wykonawcy[4].text ="Lady Pank";
         else if(random5==1) Wykonawcy[4].text ="Lady Pank";
         else if(random5==2) Wykonawcy[4].text ="Loka";
@@ -130,7 +130,7 @@ public partial class MainMenager : MonoBehaviour
 
         #endregion
         #region sixth
-        random6 = UnityEngine.Random.Range(0, 20);
+        random6 = UnityEngine.Random.Range(0, 21);
         if(random6==0)  Wykonawcy[5].text ="Piotr Rubik";
         else if(random6==1)  Wykonawcy[5].text ="Piotr Rubik";
         else if(random6==2) Wykonawcy[5].text ="Golec uOrkiestra";
@@ -157,7 +157,7 @@ public partial class MainMenager : MonoBehaviour
     private void FirstRoundRandom(){
         nextRound = true;
         #region first
-        random1 = UnityEngine.Random.Range(0, 20);
+        random1 = UnityEngine.Random.Range(0, 21);
         if(random1==0) Wykonawcy[0].text ="Perfect";
         else if(random1==1)  Wykonawcy[0].text ="Perfect";
         else if(random1==2)  Wykonawcy[0].text ="Perfect";
@@ -181,7 +181,7 @@ public partial class MainMenager : MonoBehaviour
         else if(random1==20)  Wykonawcy[0].text ="Budka Suflera";
         #endregion
         #region second
-        random2 = UnityEngine.Random.Range(0, 20);
+        random2 = UnityEngine.Random.Range(0, 21);
         if(random2==0)  Wykonawcy[1].text ="Budka Suflera";
         else if(random2==1)   Wykonawcy[1].text ="C-BooL";
         else if(random2==2)   Wykonawcy[1].text ="Camila Cabello";
@@ -205,7 +205,7 @@ public partial class MainMenager : MonoBehaviour
         else if(random2==20)   Wykonawcy[1].text ="Enej";
         #endregion
         #region third
-        random3 = UnityEngine.Random.Range(0, 20);
+        random3 = UnityEngine.Random.Range(0, 21);
         if(random3==0)   Wykonawcy[2].text ="Enej";
         else if(random3==1)   Wykonawcy[2].text ="Ewa Farna";
         else if(random3==2)   Wykonawcy[2].text ="Ewa Farna";
@@ -229,7 +229,7 @@ public partial class MainMenager : MonoBehaviour
         else if(random3==20)   Wykonawcy[2].text ="Justin Bieber";
         #endregion
         #region fourth
-        random4 = UnityEngine.Random.Range(0, 20);
+        random4 = UnityEngine.Random.Range(0, 21);
         if(random4==0)   Wykonawcy[3].text ="Justyna Steczkowska";
         else if(random4==1)   Wykonawcy[3].text ="Kancelaria";
         else if(random4==2)   Wykonawcy[3].text ="Kasia Cerekwicka";
@@ -253,7 +253,7 @@ public partial class MainMenager : MonoBehaviour
         else if(random4==20)   Wykonawcy[3].text ="Margaret";
         #endregion
         #region fifth
-        random5 = UnityEngine.Random.Range(0, 20);
+        random5 = UnityEngine.Random.Range(0, 21);
         if(random5==0)    Wykonawcy[4].text ="Martyna Jakubowicz";
         else if(random5==1)    Wykonawcy[4].text ="Mans Zelmerlow";
         else if(random5==2)    Wykonawcy[4].text ="Mesajah";
@@ -277,7 +277,7 @@ public partial class MainMenager : MonoBehaviour
         else if(random5==20)    Wykonawcy[4].text ="Sarsa";
         #endregion
         #region sixth
-        random6 = UnityEngine.Random.Range(0, 20);
+        random6 = UnityEngine.Random.Range(0, 21);
         if(random6==0)  Wykonawcy[5].text ="Sia";
         else if(random6==1)  Wykonawcy[5].text ="Sidney Polak";
         else if(random6==2)  Wykonawcy[5].text ="Sound'n'Grace & Filip Lato";

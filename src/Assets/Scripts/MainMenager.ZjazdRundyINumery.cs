@@ -172,7 +172,7 @@ public partial class MainMenager : MonoBehaviour {
               }
             }
           } else if (dwaGracze == true) {
-            if (punktyA > punktyC) {
+            if (punktyA > punktyC || punktyA == punktyC) {
               sumaPieniendzy = punktyA + finalCoins + punktyPlayerA1RundaTrzecia;
             } else if (punktyC > punktyA) {
               sumaPieniendzy = punktyC + finalCoins + punktyPlayerB1RundaTrzecia;
@@ -323,7 +323,7 @@ public partial class MainMenager : MonoBehaviour {
         if (rundaTrzeciaDouble == false) {
           PersonFinalImage.sprite = PersonBImage.sprite;
         } else if (rundaTrzeciaDouble == true) {
-          if (punktyA > punktyC) {
+          if (punktyA > punktyC || punktyA == punktyC) {
             PersonFinalImage.sprite = PersonAImage.sprite;
           } else if (punktyA < punktyC) {
             PersonFinalImage.sprite = PersonCImage.sprite;
@@ -370,7 +370,7 @@ public partial class MainMenager : MonoBehaviour {
             }
           }
         } else if (dwaGracze == true) {
-          if (punktyA > punktyC) {
+          if (punktyA > punktyC || punktyA == punktyC) {
             sumaPieniendzy = punktyA + finalCoins + punktyPlayerA1RundaTrzecia;
           } else if (punktyC > punktyA) {
             sumaPieniendzy = punktyC + finalCoins + punktyPlayerB1RundaTrzecia;
